@@ -1,0 +1,185 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace WindowsFormsApplication1
+{
+    public partial class mainForm : Form
+    {
+        private void modsBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            modsTB.Text = "";
+            foreach (var item in modsBox.CheckedItems)
+                modsTB.Text = modsTB.Text + item.ToString().Trim() + ";";
+            // Drops the trailing separator, e.g. "a;b;" becomes "a;b". With nothing checked the
+            // text is empty and nothing is removed.
+            if (modsTB.Text.Trim() != "")
+                modsTB.Text = modsTB.Text.Remove(modsTB.Text.Length - 1);
+            modCountBoxes();
+        }
+
+        /// <summary>
+        /// ItemCheck is raised before the new check state is applied, so CheckedItems here still
+        /// holds the previous set; the SelectedIndexChanged and DoubleClick handlers rebuild the
+        /// list afterward from the settled state.
+        /// </summary>
+        private void modsBox_ItemCheck(object sender, ItemCheckEventArgs e)
+        {
+            modsTB.Text = "";
+            foreach (var item in modsBox.CheckedItems)
+                modsTB.Text = modsTB.Text + item.ToString().Trim() + ";";
+            if (modsTB.Text.Trim() != "")
+                modsTB.Text = modsTB.Text.Remove(modsTB.Text.Length - 1);
+            modCountBoxes();
+        }
+
+        private void selectAllModBTN_Click(object sender, EventArgs e)
+        {
+            for (int c = 0; c < modsBox.Items.Count;c++ )
+                modsBox.SetItemChecked(c, true);
+            // Read after the loop so the count reflects the final state.
+            int count = modsBox.CheckedItems.Count;
+            string countputs = count.ToString();
+            selectedModsAmountTB.Text = countputs;
+        }
+
+        private void selectNoModBTN_Click(object sender, EventArgs e)
+        {
+            for (int c = 0; c < modsBox.Items.Count; c++)
+                modsBox.SetItemChecked(c, false);
+            int count = modsBox.CheckedItems.Count;
+            string countputs = count.ToString();
+            selectedModsAmountTB.Text = countputs;
+        }
+
+        private void invertModBTN_Click(object sender, EventArgs e)
+        {
+            for (int c = 0; c < modsBox.Items.Count; c++)
+            {
+                if (modsBox.GetItemChecked(c))
+                    modsBox.SetItemChecked(c, false);
+                else
+                    modsBox.SetItemChecked(c, true);
+            }
+            int count = modsBox.CheckedItems.Count;
+            string countputs = count.ToString();
+            selectedModsAmountTB.Text = countputs;
+        }
+
+
+        private void button4_Click(object sender, EventArgs e)
+        {
+            scanMods();
+        }
+
+        private void modsTB_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void monitorRTP_Click(object sender, EventArgs e)
+        {
+            // Each click opens another independent, non-modal window; Show returns at once.
+            TA2DST rtp = new TA2DST();
+            rtp.Show();
+        }
+
+        private void votingCHK_CheckedChanged(object sender, EventArgs e)
+        {
+            voteEnabled();
+        }
+
+        private void modUpBTN_Click(object sender, EventArgs e)
+        {
+            if (modsBox.SelectedIndex > 0)
+            {
+                var selText = modsBox.SelectedItem;
+                var belText = modsBox.Items[modsBox.SelectedIndex - 1];
+                // Both check states and both items are read before any write, because each
+                // SetItemChecked and item assignment overwrites one of the two slots being
+                // swapped.
+                bool chackMe = modsBox.GetItemChecked(modsBox.SelectedIndex);
+                bool chackBel = modsBox.GetItemChecked(modsBox.SelectedIndex - 1);
+                // Check states are stored per index, so they are swapped by hand; replacing the
+                // item text alone would leave each box's state at its old position.
+                modsBox.SetItemChecked(modsBox.SelectedIndex, chackBel);
+                modsBox.SetItemChecked(modsBox.SelectedIndex - 1, chackMe);
+                modsBox.Items[modsBox.SelectedIndex] = belText;
+                modsBox.Items[modsBox.SelectedIndex - 1] = selText;
+                // Moves the selection with the item so repeated clicks keep moving the same entry.
+                modsBox.SelectedIndex = modsBox.SelectedIndex - 1;
+            }
+        }
+
+        private void modDownBTN_Click(object sender, EventArgs e)
+        {
+            // Skips the move when nothing is selected (-1) or the last entry is selected, since
+            // there is no entry below to swap with.
+            if (!(modsBox.SelectedIndex <= -1 || modsBox.SelectedIndex >= modsBox.Items.Count - 1))
+            {
+                var selText = modsBox.SelectedItem;
+                var belText = modsBox.Items[modsBox.SelectedIndex + 1];
+                bool chackMe = modsBox.GetItemChecked(modsBox.SelectedIndex);
+                bool chackBel = modsBox.GetItemChecked(modsBox.SelectedIndex + 1);
+                modsBox.SetItemChecked(modsBox.SelectedIndex, chackBel);
+                modsBox.SetItemChecked(modsBox.SelectedIndex + 1, chackMe);
+                modsBox.Items[modsBox.SelectedIndex] = belText;
+                modsBox.Items[modsBox.SelectedIndex + 1] = selText;
+                modsBox.SelectedIndex = modsBox.SelectedIndex + 1;
+            }
+        }
+
+        private void removeModBTN_Click(object sender, EventArgs e)
+        {
+            if (modsBox.SelectedIndex > -1)
+            {
+                // Removal matches by value, so with duplicate entries the first equal one goes,
+                // which may not be the selected row.
+                modsBox.Items.Remove(modsBox.SelectedItem);
+            }
+        }
+
+        private void modsBox_DoubleClick(object sender, EventArgs e)
+        {
+            modsTB.Text = "";
+            foreach (var item in modsBox.CheckedItems)
+                modsTB.Text = modsTB.Text + item.ToString().Trim() + ";";
+            if (modsTB.Text.Trim() != "")
+                modsTB.Text = modsTB.Text.Remove(modsTB.Text.Length - 1);
+            modCountBoxes();
+        }
+
+        private void missionUpBTN_Click(object sender, EventArgs e)
+        {
+            // Same swap as for mods, at index 0 there is nothing above.
+            if (missionsBox.SelectedIndex > 0)
+            {
+                var selText = missionsBox.SelectedItem;
+                var belText = missionsBox.Items[missionsBox.SelectedIndex - 1];
+                bool chackMe = missionsBox.GetItemChecked(missionsBox.SelectedIndex);
+                bool chackBel = missionsBox.GetItemChecked(missionsBox.SelectedIndex - 1);
+                missionsBox.SetItemChecked(missionsBox.SelectedIndex, chackBel);
+                missionsBox.SetItemChecked(missionsBox.SelectedIndex - 1, chackMe);
+                missionsBox.Items[missionsBox.SelectedIndex] = belText;
+                missionsBox.Items[missionsBox.SelectedIndex - 1] = selText;
+                missionsBox.SelectedIndex = missionsBox.SelectedIndex - 1;
+            }
+        }
+
+        private void missionDownBTN_Click(object sender, EventArgs e)
+        {
+            if (!(missionsBox.SelectedIndex <= -1 || missionsBox.SelectedIndex >= missionsBox.Items.Count - 1))
+            {
+                var selText = missionsBox.SelectedItem;
+                var belText = missionsBox.Items[missionsBox.SelectedIndex + 1];
+                bool chackMe = missionsBox.GetItemChecked(missionsBox.SelectedIndex);
+                bool chackBel = missionsBox.GetItemChecked(missionsBox.SelectedIndex + 1);
+                missionsBox.SetItemChecked(missionsBox.SelectedIndex, chackBel);
+                missionsBox.SetItemChecked(missionsBox.SelectedIndex + 1, chackMe);
+                missionsBox.Items[missionsBox.SelectedIndex] = belText;
+                missionsBox.Items[missionsBox.SelectedIndex + 1] = selText;
+                missionsBox.SelectedIndex = missionsBox.SelectedIndex + 1;
+            }
+        }
+    }
+}
