@@ -257,11 +257,14 @@ namespace WindowsFormsApplication1
                     Directory.CreateDirectory(runPath + "\\TA2DST\\default");
                 }
                 string[] profsFounds = Directory.GetDirectories(runPath + "\\TA2DST");
+                // Sorted by name, as Windows lists them, so the FindString prefix lookups find
+                // "z" before "z9".
+                Array.Sort(profsFounds, StringComparer.OrdinalIgnoreCase);
                 foreach (string proff in profsFounds)
                 {
-                    // Strips the folder prefix to leave the bare profile name. For example,
+                    // The folder's own name is the profile name. For example,
                     // runPath + "\TA2DST\default" becomes "default".
-                    profileCB.Items.Add(proff.Replace(runPath + "\\TA2DST\\", ""));
+                    profileCB.Items.Add(Path.GetFileName(proff));
                 }
                 int celui=profileCB.FindString("default");
                 profileCB.SelectedIndex = celui;

@@ -98,7 +98,6 @@ namespace WindowsFormsApplication1
                     sw.WriteLine("True");
                     sw.WriteLine("True");
                     sw.WriteLine("True");
-                    sw.WriteLine("True");
                     sw.WriteLine("False");
                     sw.WriteLine("True");
                     sw.WriteLine("True");
