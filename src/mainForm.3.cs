@@ -141,7 +141,7 @@ namespace WindowsFormsApplication1
 				configWriter.WriteLine("logFile = \"\";");
 				configWriter.WriteLine("voteThreshold = 0.33;");
 				configWriter.WriteLine("voteMissionPlayers = 3;");
-				configWriter.WriteLine("reportingIP = reportingIP = \"127.0.0.1\";");
+				configWriter.WriteLine("reportingIP = \"127.0.0.1\";");
 				configWriter.WriteLine("timeStampFormat = \"none\";");
 				configWriter.WriteLine("motd[] = {};");
 				configWriter.WriteLine("motdInterval = 3;");

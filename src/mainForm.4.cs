@@ -306,6 +306,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     MessageBox.Show("A profile with that name allready exists", "TA2DST", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    profileCB.SelectedIndexChanged += new EventHandler(profileCB_SelectedIndexChanged);
                     return;
                 }
             }
@@ -557,6 +558,13 @@ namespace WindowsFormsApplication1
                     startInfo.WorkingDirectory = runPath;
                     startInfo.Arguments = argsHolder;
                     Process.Start(startInfo);
+                    if (closeOnLauchCHK.Checked == true)
+                    {
+                        // Detaching mainForm_FormClosing first means this Close does not go
+                        // through that handler.
+                        FormClosing -= new FormClosingEventHandler(mainForm_FormClosing);
+                        this.Close();
+                    }
                 }
                 catch (InvalidOperationException)
                 {
@@ -567,16 +575,6 @@ namespace WindowsFormsApplication1
                     // Process.Start raises Win32Exception when the file cannot be found or run.
                     MessageBox.Show("No such File", "TA2DST", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
-            }
-            
-            // This runs whether or not the server was started, including the click that only asked
-            // for a server file.
-            if (closeOnLauchCHK.Checked == true)
-            {
-                // Detaching mainForm_FormClosing first means this Close does not go through that
-                // handler.
-                FormClosing -= new FormClosingEventHandler(mainForm_FormClosing);
-                this.Close();
             }
         }
 
@@ -607,7 +605,7 @@ namespace WindowsFormsApplication1
           
             
             // begin mod auto thingy
-            if (fileTB.Text.Trim().Contains("\\beta") == true)
+            if (fileTB.Text.Trim().Contains(Path.DirectorySeparatorChar + "beta") == true)
             {
                 if (fileTB.Text.Trim().EndsWith("arma2oaserver.exe") == true)
                 {
@@ -631,7 +629,7 @@ namespace WindowsFormsApplication1
                 }
             }
             // OA
-            if (fileTB.Text.Trim().Contains("\\beta") == false)
+            if (fileTB.Text.Trim().Contains(Path.DirectorySeparatorChar + "beta") == false)
             {
                 if (modsBox.FindString("Expansion\\beta") > -1) modsBox.SetItemChecked(modsBox.FindString("Expansion\\beta"), false);
                 if (modsBox.FindString("Expansion\\beta\\Expansion") > -1) modsBox.SetItemChecked(modsBox.FindString("Expansion\\beta\\Expansion"), false);
@@ -909,7 +907,7 @@ namespace WindowsFormsApplication1
                 string logfilepath=runPath+"\\TA2DST\\"+profile+"\\"+logFileTB.Text.Trim();
                 if (File.Exists(logfilepath))
                 {
-                    System.Diagnostics.Process.Start("notepad.exe", logfilepath);
+                    System.Diagnostics.Process.Start("notepad.exe", "\"" + logfilepath + "\"");
                 }
                 else
                 {

@@ -47,7 +47,7 @@ public partial class mainForm : Form
                 string rtpFile = runPath + @"\TA2DST\" + currentProfile + @"\" + "arma2oaserver.RPT";
                 if (File.Exists(rtpFile))
                 {
-                    Process.Start("notepad.exe", rtpFile);
+                    Process.Start("notepad.exe", "\"" + rtpFile + "\"");
                 }
                 else
                 {
@@ -61,7 +61,7 @@ public partial class mainForm : Form
                     string rtpFile1 = runPath + @"\TA2DST\" + currentProfile + @"\" + "arma2server.RPT";
                     if (File.Exists(rtpFile1))
                     {
-                        Process.Start("notepad.exe", rtpFile1);
+                        Process.Start("notepad.exe", "\"" + rtpFile1 + "\"");
                     }
                     else
                     {
@@ -175,9 +175,9 @@ public partial class mainForm : Form
 
         private void netlogBTN_Click(object sender, EventArgs e)
         {
-            if (File.Exists(runPath + "net.log"))
+            if (File.Exists(runPath + "\\net.log"))
             {
-                Process.Start("notepad.exe", runPath + "net.log");
+                Process.Start("notepad.exe", "\"" + runPath + "\\net.log\"");
             }
             else
             {
@@ -961,10 +961,10 @@ public partial class mainForm : Form
 
         private void button3_Click_1(object sender, EventArgs e)
         {
-            folderDialog.ShowDialog();
+            DialogResult folderResult = folderDialog.ShowDialog();
             string modsPath = folderDialog.SelectedPath;
-            // An empty SelectedPath means no folder has been chosen, and nothing is added.
-            if (modsPath != "")
+            // Only a folder chosen with OK is added; Cancel leaves the last SelectedPath behind.
+            if (folderResult == DialogResult.OK && modsPath != "")
             {
                 modsBox.Items.Add(modsPath);
                 // FindString returns the index of the first item that starts with modsPath,

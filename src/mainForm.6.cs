@@ -41,6 +41,7 @@ namespace WindowsFormsApplication1
             int count = modsBox.CheckedItems.Count;
             string countputs = count.ToString();
             selectedModsAmountTB.Text = countputs;
+            modsUpdate();
         }
 
         private void selectNoModBTN_Click(object sender, EventArgs e)
@@ -50,6 +51,7 @@ namespace WindowsFormsApplication1
             int count = modsBox.CheckedItems.Count;
             string countputs = count.ToString();
             selectedModsAmountTB.Text = countputs;
+            modsUpdate();
         }
 
         private void invertModBTN_Click(object sender, EventArgs e)
@@ -64,12 +66,15 @@ namespace WindowsFormsApplication1
             int count = modsBox.CheckedItems.Count;
             string countputs = count.ToString();
             selectedModsAmountTB.Text = countputs;
+            modsUpdate();
         }
 
 
         private void button4_Click(object sender, EventArgs e)
         {
             scanMods();
+            modCountBoxes();
+            modsUpdate();
         }
 
         private void modsTB_TextChanged(object sender, EventArgs e)
@@ -100,12 +105,14 @@ namespace WindowsFormsApplication1
                 // swapped.
                 bool chackMe = modsBox.GetItemChecked(modsBox.SelectedIndex);
                 bool chackBel = modsBox.GetItemChecked(modsBox.SelectedIndex - 1);
-                // Check states are stored per index, so they are swapped by hand; replacing the
-                // item text alone would leave each box's state at its old position.
-                modsBox.SetItemChecked(modsBox.SelectedIndex, chackBel);
-                modsBox.SetItemChecked(modsBox.SelectedIndex - 1, chackMe);
+                // The items are swapped first, with sorting off so they stay where they are put,
+                // and then both check states are set by hand: Windows keeps a state with its
+                // index, Mono with its item.
+                modsBox.Sorted = false;
                 modsBox.Items[modsBox.SelectedIndex] = belText;
                 modsBox.Items[modsBox.SelectedIndex - 1] = selText;
+                modsBox.SetItemChecked(modsBox.SelectedIndex, chackBel);
+                modsBox.SetItemChecked(modsBox.SelectedIndex - 1, chackMe);
                 // Moves the selection with the item so repeated clicks keep moving the same entry.
                 modsBox.SelectedIndex = modsBox.SelectedIndex - 1;
             }
@@ -121,10 +128,11 @@ namespace WindowsFormsApplication1
                 var belText = modsBox.Items[modsBox.SelectedIndex + 1];
                 bool chackMe = modsBox.GetItemChecked(modsBox.SelectedIndex);
                 bool chackBel = modsBox.GetItemChecked(modsBox.SelectedIndex + 1);
-                modsBox.SetItemChecked(modsBox.SelectedIndex, chackBel);
-                modsBox.SetItemChecked(modsBox.SelectedIndex + 1, chackMe);
+                modsBox.Sorted = false;
                 modsBox.Items[modsBox.SelectedIndex] = belText;
                 modsBox.Items[modsBox.SelectedIndex + 1] = selText;
+                modsBox.SetItemChecked(modsBox.SelectedIndex, chackBel);
+                modsBox.SetItemChecked(modsBox.SelectedIndex + 1, chackMe);
                 modsBox.SelectedIndex = modsBox.SelectedIndex + 1;
             }
         }
@@ -136,6 +144,8 @@ namespace WindowsFormsApplication1
                 // Removal matches by value, so with duplicate entries the first equal one goes,
                 // which may not be the selected row.
                 modsBox.Items.Remove(modsBox.SelectedItem);
+                modCountBoxes();
+                modsUpdate();
             }
         }
 
@@ -158,10 +168,11 @@ namespace WindowsFormsApplication1
                 var belText = missionsBox.Items[missionsBox.SelectedIndex - 1];
                 bool chackMe = missionsBox.GetItemChecked(missionsBox.SelectedIndex);
                 bool chackBel = missionsBox.GetItemChecked(missionsBox.SelectedIndex - 1);
-                missionsBox.SetItemChecked(missionsBox.SelectedIndex, chackBel);
-                missionsBox.SetItemChecked(missionsBox.SelectedIndex - 1, chackMe);
+                missionsBox.Sorted = false;
                 missionsBox.Items[missionsBox.SelectedIndex] = belText;
                 missionsBox.Items[missionsBox.SelectedIndex - 1] = selText;
+                missionsBox.SetItemChecked(missionsBox.SelectedIndex, chackBel);
+                missionsBox.SetItemChecked(missionsBox.SelectedIndex - 1, chackMe);
                 missionsBox.SelectedIndex = missionsBox.SelectedIndex - 1;
             }
         }
@@ -174,10 +185,11 @@ namespace WindowsFormsApplication1
                 var belText = missionsBox.Items[missionsBox.SelectedIndex + 1];
                 bool chackMe = missionsBox.GetItemChecked(missionsBox.SelectedIndex);
                 bool chackBel = missionsBox.GetItemChecked(missionsBox.SelectedIndex + 1);
-                missionsBox.SetItemChecked(missionsBox.SelectedIndex, chackBel);
-                missionsBox.SetItemChecked(missionsBox.SelectedIndex + 1, chackMe);
+                missionsBox.Sorted = false;
                 missionsBox.Items[missionsBox.SelectedIndex] = belText;
                 missionsBox.Items[missionsBox.SelectedIndex + 1] = selText;
+                missionsBox.SetItemChecked(missionsBox.SelectedIndex, chackBel);
+                missionsBox.SetItemChecked(missionsBox.SelectedIndex + 1, chackMe);
                 missionsBox.SelectedIndex = missionsBox.SelectedIndex + 1;
             }
         }

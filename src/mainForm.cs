@@ -639,9 +639,9 @@ namespace WindowsFormsApplication1
                     for (int i = position5; i < position6; i++)
                     {
                         mod = fileLines[i];
-                        // Directory.Exists resolves a relative mod path against the process's
-                        // current directory. Only mod folders that exist now are listed again.
-                        if (System.IO.Directory.Exists(mod))
+                        // A relative mod path is resolved against runPath; an absolute one stays as
+                        // it is. Only mod folders that exist now are listed again.
+                        if (System.IO.Directory.Exists(Path.Combine(runPath, mod)))
                         {
                             modsBox.Items.Insert(modCount, mod);
                             modCount++;
