@@ -75,14 +75,29 @@ sealed class Driver : IDisposable
     public static string[] Checked(CheckedListBox list) => list.CheckedItems.Cast<object>().Select(i => i.ToString().Trim()).ToArray();
 
     /// <summary>Clicks a button; each box it opens takes the next reply, or OK.</summary>
-    public List<string> Click(string name, params DialogResult[] replies)
+    public List<string> Click(string name, params DialogResult[] replies) => Do(() => Get<Button>(name).PerformClick(), replies);
+
+    /// <summary>Closes the window, answering the box it opens.</summary>
+    public List<string> Close(DialogResult reply) => Do(Form.Close, new[] { reply });
+
+    List<string> Do(Action action, DialogResult[] replies)
     {
         Boxes.Clear();
         foreach (DialogResult reply in replies) answers.Enqueue(reply);
-        Get<Button>(name).PerformClick();
+        action();
         Application.DoEvents();
         Assert.Empty(answers);
         return Boxes;
+    }
+
+    /// <summary>Ticks or unticks a list entry and selects it, as a user's click does.</summary>
+    public void Tick(string list, string item, bool on)
+    {
+        CheckedListBox box = List(list);
+        int index = Array.IndexOf(Items(box), item);
+        box.SetItemChecked(index, on);
+        box.SelectedIndex = -1;
+        box.SelectedIndex = index;
     }
 
     /// <summary>Raises a control's own event method, as a key press or click on it would.</summary>
