@@ -34,7 +34,6 @@ sealed class Driver : IDisposable
         while (!Directory.Exists(Path.Combine(stubs, "stubs", "game"))) stubs = Path.GetDirectoryName(stubs);
         Copy(Path.Combine(stubs, "stubs", "game"), Game);
         Environment.CurrentDirectory = Game;
-        Environment.SetEnvironmentVariable("PATH", Bin + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
         timer.Tick += Answer;
         timer.Start();
         Form.runPath = Game;
@@ -82,7 +81,9 @@ sealed class Driver : IDisposable
 
     List<string> Do(Action action, DialogResult[] replies)
     {
+        // A dialog shown again by a later action may be the same form.
         Boxes.Clear();
+        answered.Clear();
         foreach (DialogResult reply in replies) answers.Enqueue(reply);
         action();
         Application.DoEvents();
@@ -111,7 +112,8 @@ sealed class Driver : IDisposable
     public string Read(string file, string profile = "default") => File.ReadAllText(PathOf(file, profile));
     public string[] Settings(string profile = "default") => File.ReadAllLines(PathOf(profile + ".TA2DST", profile));
 
-    /// <summary>The processes started with an argument in this game folder: id and command line.</summary>
+    /// <summary>The notepad stand-ins and the processes started with an argument in this game folder:
+    /// id and command line.</summary>
     public List<KeyValuePair<int, string>> Started()
     {
         var started = new List<KeyValuePair<int, string>>();
@@ -122,7 +124,7 @@ sealed class Driver : IDisposable
             try
             {
                 string line = File.ReadAllText(proc + "/cmdline").Replace('\0', ' ');
-                if (line.Contains(Game) && id != Process.GetCurrentProcess().Id) started.Add(new KeyValuePair<int, string>(id, line));
+                if ((line.Contains(Game) || line.Contains("notepad.exe")) && id != Process.GetCurrentProcess().Id) started.Add(new KeyValuePair<int, string>(id, line));
             }
             catch (IOException) { }
         }
