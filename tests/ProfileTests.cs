@@ -38,6 +38,8 @@ public class ProfileTests
         using (var ui = new Driver())
         {
             Assert.Equal(new[] { "You can't remove the Default profile" }, ui.Click("profileRemove"));
+            ui.Set("newProfileTB", "default2");
+            ui.Click("profileNewBTN");
             ui.Set("newProfileTB", "second");
             ui.Click("profileNewBTN");
             string folder = Path.Combine(ui.Game, "TA2DST", "second");
@@ -46,7 +48,7 @@ public class ProfileTests
             Assert.StartsWith("Delete profile 'second'.", ui.Click("profileRemove", DialogResult.Yes).Single());
             Assert.False(Directory.Exists(folder));
             Assert.Equal("default", ui.Text("profileCB"));
-            Assert.Equal(new[] { "default" }, ui.Get<ComboBox>("profileCB").Items.Cast<string>());
+            Assert.Equal(new[] { "default", "default2" }, ui.Get<ComboBox>("profileCB").Items.Cast<string>());
         }
     }
 
