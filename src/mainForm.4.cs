@@ -635,8 +635,9 @@ namespace WindowsFormsApplication1
                 if (modsBox.FindString("Expansion\\beta\\Expansion") > -1) modsBox.SetItemChecked(modsBox.FindString("Expansion\\beta\\Expansion"), false);
                 if (modsBox.FindString("beta") > -1) modsBox.SetItemChecked(modsBox.FindString("beta"), false);
             }
-            // modsTB is rebuilt after the checks above so the modsTB gate in the launch code
-            // matches them.
+            // modsTB and the counts are rebuilt after the checks above so the modsTB gate in the
+            // launch code matches them.
+            modCountBoxes();
             modsUpdate();
             // update mods
         }

@@ -116,6 +116,7 @@ public class ListTests
             ui.Set("fileTB", Path.Combine(ui.Game, "Expansion", "beta", "arma2oaserver.exe"));
             Assert.Equal(new[] { "Expansion\\beta", "Expansion\\beta\\Expansion" }, Driver.Checked(ui.List("modsBox")));
             Assert.Equal("Expansion\\beta;Expansion\\beta\\Expansion", ui.Text("modsTB"));
+            Assert.Equal("2", ui.Text("selectedModsAmountTB"));
             ui.Set("fileTB", Path.Combine(ui.Game, "arma2oaserver.exe"));
             Assert.Empty(ui.List("modsBox").CheckedItems);
             Assert.Equal("", ui.Text("modsTB"));
