@@ -801,7 +801,7 @@ namespace WindowsFormsApplication1
             this.monitorRTP.Size = new System.Drawing.Size(55, 23);
             this.monitorRTP.TabIndex = 917;
             this.monitorRTP.Text = "Monitor";
-            this.toolTip1.SetToolTip(this.monitorRTP, "not yet implemented");
+            this.toolTip1.SetToolTip(this.monitorRTP, "Monitor the server RPT file.\r\nOpens a window that shows the RPT file as the server writes to it.");
             this.monitorRTP.UseVisualStyleBackColor = true;
             this.monitorRTP.Click += new System.EventHandler(this.monitorRTP_Click);
             // 
