@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
@@ -42,14 +43,13 @@ namespace WindowsFormsApplication1
 				    }
             }
 
-				// Convert.ToDecimal parses with the current culture, so the dot is swapped for a
-				// comma to suit a culture with comma decimals: "skillFriendly=0.85;" becomes
-				// "0,85". The result must lie within the control's Minimum and Maximum, or setting
-				// Value throws.
-				skillFriendlyRecruit.Value = Convert.ToDecimal(allSettingsSplit[29].Replace("skillFriendly=", "").Replace(";","").Replace(".",",").Replace("\"", "").Trim());
-				precisionFriendlyRecruit.Value = Convert.ToDecimal(allSettingsSplit[30].Replace("precisionFriendly=", "").Replace(";","").Replace(".",",").Replace("\"", "").Trim());
-				skillEnemyRecruit.Value = Convert.ToDecimal(allSettingsSplit[31].Replace("skillEnemy=", "").Replace(";","").Replace(".",",").Replace("\"", "").Trim());
-				precisionEnemyRecruit.Value = Convert.ToDecimal(allSettingsSplit[32].Replace("precisionEnemy=", "").Replace(";","").Replace(".",",").Replace("\"", "").Trim());
+				// The file always uses a dot, so the value is parsed in the invariant culture:
+				// "skillFriendly=0.85;" gives 0.85 whatever the current culture. The result must
+				// lie within the control's Minimum and Maximum, or setting Value throws.
+				skillFriendlyRecruit.Value = Convert.ToDecimal(allSettingsSplit[29].Replace("skillFriendly=", "").Replace(";","").Replace("\"", "").Trim(), CultureInfo.InvariantCulture);
+				precisionFriendlyRecruit.Value = Convert.ToDecimal(allSettingsSplit[30].Replace("precisionFriendly=", "").Replace(";","").Replace("\"", "").Trim(), CultureInfo.InvariantCulture);
+				skillEnemyRecruit.Value = Convert.ToDecimal(allSettingsSplit[31].Replace("skillEnemy=", "").Replace(";","").Replace("\"", "").Trim(), CultureInfo.InvariantCulture);
+				precisionEnemyRecruit.Value = Convert.ToDecimal(allSettingsSplit[32].Replace("precisionEnemy=", "").Replace(";","").Replace("\"", "").Trim(), CultureInfo.InvariantCulture);
 
             for (int i = 0; i < 22; i++) {
 				    if (allSettingsSplit[38 + i][allSettingsSplit[38 + i].IndexOf("=") + 1] - 48 == 1) {
@@ -59,10 +59,10 @@ namespace WindowsFormsApplication1
 				    }
             }
 
-				skillFriendlyRegular.Value = Convert.ToDecimal(allSettingsSplit[61].Replace("skillFriendly=", "").Replace(";","").Replace(".",",").Replace("\"", "").Trim());
-				precisionFriendlyRegular.Value = Convert.ToDecimal(allSettingsSplit[62].Replace("precisionFriendly=", "").Replace(";","").Replace(".",",").Replace("\"", "").Trim());
-				skillEnemyRegular.Value = Convert.ToDecimal(allSettingsSplit[63].Replace("skillEnemy=", "").Replace(";","").Replace(".",",").Replace("\"", "").Trim());
-				precisionEnemyRegular.Value = Convert.ToDecimal(allSettingsSplit[64].Replace("precisionEnemy=", "").Replace(";","").Replace(".",",").Replace("\"", "").Trim());
+				skillFriendlyRegular.Value = Convert.ToDecimal(allSettingsSplit[61].Replace("skillFriendly=", "").Replace(";","").Replace("\"", "").Trim(), CultureInfo.InvariantCulture);
+				precisionFriendlyRegular.Value = Convert.ToDecimal(allSettingsSplit[62].Replace("precisionFriendly=", "").Replace(";","").Replace("\"", "").Trim(), CultureInfo.InvariantCulture);
+				skillEnemyRegular.Value = Convert.ToDecimal(allSettingsSplit[63].Replace("skillEnemy=", "").Replace(";","").Replace("\"", "").Trim(), CultureInfo.InvariantCulture);
+				precisionEnemyRegular.Value = Convert.ToDecimal(allSettingsSplit[64].Replace("precisionEnemy=", "").Replace(";","").Replace("\"", "").Trim(), CultureInfo.InvariantCulture);
 
             for (int i = 0; i < 22; i++) {
 				    if (allSettingsSplit[70 + i][allSettingsSplit[70 + i].IndexOf("=") + 1] - 48 == 1) {
@@ -72,10 +72,10 @@ namespace WindowsFormsApplication1
 				    }
             }
 
-				skillFriendlyVeteran.Value = Convert.ToDecimal(allSettingsSplit[93].Replace("skillFriendly=", "").Replace(";","").Replace(".",",").Replace("\"", "").Trim());
-				precisionFriendlyVeteran.Value = Convert.ToDecimal(allSettingsSplit[94].Replace("precisionFriendly=", "").Replace(";","").Replace(".",",").Replace("\"", "").Trim());
-				skillEnemyVeteran.Value = Convert.ToDecimal(allSettingsSplit[95].Replace("skillEnemy=", "").Replace(";","").Replace(".",",").Replace("\"", "").Trim());
-				precisionEnemyVeteran.Value = Convert.ToDecimal(allSettingsSplit[96].Replace("precisionEnemy=", "").Replace(";","").Replace(".",",").Replace("\"", "").Trim());
+				skillFriendlyVeteran.Value = Convert.ToDecimal(allSettingsSplit[93].Replace("skillFriendly=", "").Replace(";","").Replace("\"", "").Trim(), CultureInfo.InvariantCulture);
+				precisionFriendlyVeteran.Value = Convert.ToDecimal(allSettingsSplit[94].Replace("precisionFriendly=", "").Replace(";","").Replace("\"", "").Trim(), CultureInfo.InvariantCulture);
+				skillEnemyVeteran.Value = Convert.ToDecimal(allSettingsSplit[95].Replace("skillEnemy=", "").Replace(";","").Replace("\"", "").Trim(), CultureInfo.InvariantCulture);
+				precisionEnemyVeteran.Value = Convert.ToDecimal(allSettingsSplit[96].Replace("precisionEnemy=", "").Replace(";","").Replace("\"", "").Trim(), CultureInfo.InvariantCulture);
 
             for (int i = 0; i < 22; i++) {
 				    if (allSettingsSplit[102 + i][allSettingsSplit[102 + i].IndexOf("=") + 1] - 48 == 1) {
@@ -85,10 +85,10 @@ namespace WindowsFormsApplication1
 				    }
             }
 
-				skillFriendlyExpert.Value = Convert.ToDecimal(allSettingsSplit[125].Replace("skillFriendly=", "").Replace(";","").Replace(".",",").Replace("\"", "").Trim());
-				precisionFriendlyExpert.Value = Convert.ToDecimal(allSettingsSplit[126].Replace("precisionFriendly=", "").Replace(";","").Replace(".",",").Replace("\"", "").Trim());
-				skillEnemyExpert.Value = Convert.ToDecimal(allSettingsSplit[127].Replace("skillEnemy=", "").Replace(";","").Replace(".",",").Replace("\"", "").Trim());
-				precisionEnemyExpert.Value = Convert.ToDecimal(allSettingsSplit[128].Replace("precisionEnemy=", "").Replace(";","").Replace(".",",").Replace("\"", "").Trim());
+				skillFriendlyExpert.Value = Convert.ToDecimal(allSettingsSplit[125].Replace("skillFriendly=", "").Replace(";","").Replace("\"", "").Trim(), CultureInfo.InvariantCulture);
+				precisionFriendlyExpert.Value = Convert.ToDecimal(allSettingsSplit[126].Replace("precisionFriendly=", "").Replace(";","").Replace("\"", "").Trim(), CultureInfo.InvariantCulture);
+				skillEnemyExpert.Value = Convert.ToDecimal(allSettingsSplit[127].Replace("skillEnemy=", "").Replace(";","").Replace("\"", "").Trim(), CultureInfo.InvariantCulture);
+				precisionEnemyExpert.Value = Convert.ToDecimal(allSettingsSplit[128].Replace("precisionEnemy=", "").Replace(";","").Replace("\"", "").Trim(), CultureInfo.InvariantCulture);
 
 				int lineIndex = 0;
 				foreach (string opt in allSettingsSplit) {
@@ -104,9 +104,9 @@ namespace WindowsFormsApplication1
 				lineIndex = 0;
 				foreach (string opt in allSettingsSplit) {
 					if (opt.IndexOf("terrainGrid") > -1) {
-						// This is the same scan as for viewDistance, but the dot is turned into a
-						// comma as for the skill values, so a fractional grid value parses.
-						terrainGridNM.Value = Convert.ToDecimal(allSettingsSplit[lineIndex].Replace("terrainGrid=", "").Replace(";","").Replace(".",",").Replace("\"", "").Trim());
+						// This is the same scan as for viewDistance, but parsed in the invariant
+						// culture as the skill values are, so a fractional grid value parses.
+						terrainGridNM.Value = Convert.ToDecimal(allSettingsSplit[lineIndex].Replace("terrainGrid=", "").Replace(";","").Replace("\"", "").Trim(), CultureInfo.InvariantCulture);
 					}
 					lineIndex++;
 				}
@@ -182,8 +182,8 @@ namespace WindowsFormsApplication1
 				var port = portTB.Text;
 
 				// The whole file is rewritten on each save, so nothing from an earlier file is
-				// kept.
-				StreamWriter configWriter = File.CreateText(runPath + @"\TA2DST\" + currentProfile + @"\TA2DST_config.cfg");
+				// kept. The using closes the writer however the write ends.
+				using StreamWriter configWriter = File.CreateText(runPath + @"\TA2DST\" + currentProfile + @"\TA2DST_config.cfg");
 
 				configWriter.WriteLine("// Server Config Generated by Garsatec Arma 2 Dedicated Server Tool");
 				configWriter.WriteLine("hostName = \"" + hostnameTB.Text.Trim() + "\";");
@@ -331,14 +331,16 @@ namespace WindowsFormsApplication1
 			
 			// Write the settings to a new file.
 			try {
-				// The whole basic config is rewritten on each save from the form values.
-				StreamWriter configWriter = File.CreateText(runPath + @"\TA2DST\" + currentProfile + @"\TA2DST_basic.cfg");
+				// The whole basic config is rewritten on each save from the form values. The using
+				// closes the writer however the write ends.
+				using StreamWriter configWriter = File.CreateText(runPath + @"\TA2DST\" + currentProfile + @"\TA2DST_basic.cfg");
 
 				configWriter.WriteLine("MaxMsgSend=" + MaxMsgSendTB.Text + ";");
 				configWriter.WriteLine("MaxSizeGuaranteed=" + MaxSizeGuaranteedTB.Text + ";");
 				configWriter.WriteLine("MaxSizeNonguaranteed=" + MaxSizeNonguaranteedTB.Text + ";");
 				var minBandwidth = MinBandwidthTB.Text.Trim();
-				// The field value is multiplied by 1024, so 128 becomes 131072.
+				// The field value is multiplied by 1024, so 128 becomes 131072. An empty or
+				// non-numeric field throws FormatException, which is reported like a write error.
 				var minBandwidthDecimal = Convert.ToDecimal(minBandwidth) * 1024;
 				configWriter.WriteLine("MinBandwidth=" + minBandwidthDecimal + ";");
 				var maxBandwidth = MaxBandwidthTB.Text.Trim();
@@ -361,7 +363,7 @@ namespace WindowsFormsApplication1
 				configWriter.WriteLine("Windowed=0;");
 
 				configWriter.Close();
-			} catch (IOException ex) {
+			} catch (Exception ex) when (ex is IOException || ex is FormatException) {
 				MessageBox.Show(ex.Message, "TA2DST", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}

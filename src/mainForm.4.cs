@@ -310,9 +310,11 @@ namespace WindowsFormsApplication1
                     return;
                 }
             }
-            catch (IOException ex)
+            catch (Exception ex) when (ex is IOException || ex is ArgumentException)
             {
+                // A name that cannot be a folder name lands here as well.
                 MessageBox.Show(ex.Message, "TA2DST", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                profileCB.SelectedIndexChanged += new EventHandler(profileCB_SelectedIndexChanged);
 
             }
         }
@@ -777,14 +779,14 @@ namespace WindowsFormsApplication1
                 missionsBox.SetItemChecked(i, true);
             }
             FileInfo[] fInfo;
-            // "MPMissions" here is relative to the process's current directory, not runPath.
-            // Existing items are checked first, and new ones are appended unchecked without
-            // clearing, so a file already listed appears twice.
-            DirectoryInfo dinfo = new DirectoryInfo("MPMissions");
+            // Existing items are checked first, and files not yet listed are appended unchecked
+            // without clearing.
+            DirectoryInfo dinfo = new DirectoryInfo(runPath + "\\MPMissions");
             fInfo = dinfo.GetFiles("*.pbo");
             foreach (var fitem in fInfo)
             {
-                missionsBox.Items.Add(fitem.Name + "\r\n");
+                if (!missionsBox.Items.Cast<object>().Any(item => item.ToString().Trim() == fitem.Name))
+                    missionsBox.Items.Add(fitem.Name + "\r\n");
 
             }
         }
@@ -853,8 +855,10 @@ namespace WindowsFormsApplication1
         private void MaxBandwidthTB_TextChanged(object sender, EventArgs e)
         {
             // Example: 2 shows 2097152 (2 × 1048576). The text is parsed with the current culture,
-            // and empty or non-numeric text makes Convert.ToDecimal throw FormatException.
-            this.toolTip1.SetToolTip(this.MaxBandwidthTB, "Value added to config:  " + (Convert.ToDecimal(MaxBandwidthTB.Text) * 1048576).ToString() + " bits");
+            // and empty or non-numeric text, as while the box is edited, keeps the last tip.
+            decimal maxBandwidth;
+            if (decimal.TryParse(MaxBandwidthTB.Text, out maxBandwidth))
+                this.toolTip1.SetToolTip(this.MaxBandwidthTB, "Value added to config:  " + (maxBandwidth * 1048576).ToString() + " bits");
             
         }
 
@@ -862,13 +866,17 @@ namespace WindowsFormsApplication1
         private void MaxCustomFileSizeTB_TextChanged(object sender, EventArgs e)
         {
             // Example: 100 shows 819200 (100 × 8192).
-            toolTip1.SetToolTip(this.MaxCustomFileSizeTB, "Value added to config:  " + (Convert.ToDecimal(MaxCustomFileSizeTB.Text) * 8192).ToString() + " bits");
+            decimal maxCustomFileSize;
+            if (decimal.TryParse(MaxCustomFileSizeTB.Text, out maxCustomFileSize))
+                toolTip1.SetToolTip(this.MaxCustomFileSizeTB, "Value added to config:  " + (maxCustomFileSize * 8192).ToString() + " bits");
         }
 
         private void MinBandwidthTB_TextChanged(object sender, EventArgs e)
         {
             // Example: 512 shows 524288 (512 × 1024).
-            toolTip1.SetToolTip(this.MinBandwidthTB, "Value added to config:  " + (Convert.ToDecimal(MinBandwidthTB.Text) * 1024).ToString() + " bits");
+            decimal minBandwidth;
+            if (decimal.TryParse(MinBandwidthTB.Text, out minBandwidth))
+                toolTip1.SetToolTip(this.MinBandwidthTB, "Value added to config:  " + (minBandwidth * 1024).ToString() + " bits");
         }
 
         private void difficultyCB_SelectedIndexChanged(object sender, EventArgs e)

@@ -651,8 +651,9 @@ public partial class mainForm : Form
         {
             // The rotated name is built from the short date and short time. ':' is replaced with
             // '.' because Windows file names cannot contain a colon, so a time of 14:05 becomes
-            // "14.05" in the name.
-            string filnamn = "net_" + DateTime.Now.ToShortDateString () + "_" + DateTime.Now.ToShortTimeString().Replace(":",".").Trim() + ".log";
+            // "14.05" in the name, and '/' with '-' so that a date such as 12/14/2026 names no
+            // folder.
+            string filnamn = "net_" + DateTime.Now.ToShortDateString ().Replace("/","-") + "_" + DateTime.Now.ToShortTimeString().Replace(":",".").Trim() + ".log";
             try
             {
                 if (File.Exists("net.log"))

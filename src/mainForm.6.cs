@@ -20,17 +20,19 @@ namespace WindowsFormsApplication1
 
         /// <summary>
         /// ItemCheck is raised before the new check state is applied, so CheckedItems here still
-        /// holds the previous set; the SelectedIndexChanged and DoubleClick handlers rebuild the
-        /// list afterward from the settled state.
+        /// holds the previous set; the changed item is therefore taken with its new state from e.
         /// </summary>
         private void modsBox_ItemCheck(object sender, ItemCheckEventArgs e)
         {
             modsTB.Text = "";
-            foreach (var item in modsBox.CheckedItems)
-                modsTB.Text = modsTB.Text + item.ToString().Trim() + ";";
+            for (int i = 0; i < modsBox.Items.Count; i++)
+                if (i == e.Index ? e.NewValue == CheckState.Checked : modsBox.GetItemChecked(i))
+                    modsTB.Text = modsTB.Text + modsBox.Items[i].ToString().Trim() + ";";
             if (modsTB.Text.Trim() != "")
                 modsTB.Text = modsTB.Text.Remove(modsTB.Text.Length - 1);
             modCountBoxes();
+            // The selected count, too, takes the changed item's new state from e.
+            selectedModsAmountTB.Text = (modsBox.CheckedItems.Count - (e.CurrentValue == CheckState.Checked ? 1 : 0) + (e.NewValue == CheckState.Checked ? 1 : 0)).ToString();
         }
 
         private void selectAllModBTN_Click(object sender, EventArgs e)

@@ -168,18 +168,20 @@ namespace WindowsFormsApplication1
                     sw.WriteLine("False");
                     sw.WriteLine("False");
                     sw.WriteLine("False");
+                    // The AI values are written in the current culture's format, as
+                    // SettingsFileSave writes them and SettingsFileRead reads them.
                     sw.WriteLine("1");
                     sw.WriteLine("1");
-                    sw.WriteLine("0,55");
-                    sw.WriteLine("0,3");
+                    sw.WriteLine(0.55m);
+                    sw.WriteLine(0.3m);
                     sw.WriteLine("1");
                     sw.WriteLine("1");
-                    sw.WriteLine("0,7");
-                    sw.WriteLine("0,5");
+                    sw.WriteLine(0.7m);
+                    sw.WriteLine(0.5m);
                     sw.WriteLine("1");
                     sw.WriteLine("1");
-                    sw.WriteLine("0,9");
-                    sw.WriteLine("0,75");
+                    sw.WriteLine(0.9m);
+                    sw.WriteLine(0.75m);
                     sw.WriteLine("1");
                     sw.WriteLine("1");
                     sw.WriteLine("1");
@@ -409,9 +411,10 @@ namespace WindowsFormsApplication1
             }
 
             // The indices here must match the write order in SettingsFileSave, and a text field
-            // holding a line break would shift every later value. Only ArgumentException and its
-            // subclasses reach the handler below. Examples are ArgumentOutOfRangeException from a
-            // number outside a NumericUpDown range or from a bad SelectedIndex.
+            // holding a line break would shift every later value. ArgumentException and its
+            // subclasses reach the handler below, as from a number outside a NumericUpDown range
+            // or a bad SelectedIndex, and so do FormatException from a value that is no number and
+            // IndexOutOfRangeException from a file short of lines or of a list header.
             try
             {                               
                 fileTB.Text = fileLines[1];
@@ -589,10 +592,9 @@ namespace WindowsFormsApplication1
                     for (int i = position3; i < position4; i++)
                     {
                         currentMission2 = fileLines[i];
-                        // FindString matches the first item that starts with the saved text,
-                        // ignoring case. With a start index of 0, item 0 is checked last after the
-                        // search wraps round.
-                        index = missionsBox.FindString(currentMission2, 0);
+                        // FindStringExact matches the item whose whole text is the saved text,
+                        // ignoring case. A start index of -1 searches from the first item.
+                        index = missionsBox.FindStringExact(currentMission2, -1);
                         if (index > -1)
                         {
                             missionsBox.SetItemChecked(index, true);
@@ -671,9 +673,9 @@ namespace WindowsFormsApplication1
                     for (int i = position7; i<position8; i++)
                     {
                         currentMod = fileLines[i];
-                        // A start index of -1 searches from the first item. Matching is by prefix
-                        // and ignores case, as for missions.
-                        index2 = modsBox.FindString(currentMod, -1);
+                        // A start index of -1 searches from the first item. Matching is by the
+                        // whole text and ignores case, as for missions.
+                        index2 = modsBox.FindStringExact(currentMod, -1);
                         if (index2 > -1)
                         {
                             modsBox.SetItemChecked(index2, true);
@@ -684,7 +686,7 @@ namespace WindowsFormsApplication1
                 
                 modCountBoxes();
             }
-            catch (ArgumentException ae)
+            catch (Exception ae) when (ae is ArgumentException || ae is FormatException || ae is IndexOutOfRangeException)
             {
                 // No is the default button, so pressing Enter by accident keeps the file as it is.
                 switch (MessageBox.Show("Error Message:\n" + ae.Message + " \n\n\nSettings file is corrupted. \nYou should reset it to default settings to fix the problem. \n\nDo you want to do reset the file?.", "TA2DST", MessageBoxButtons.YesNo, MessageBoxIcon.Error, MessageBoxDefaultButton.Button2))

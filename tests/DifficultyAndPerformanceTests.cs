@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -34,11 +35,14 @@ public class DifficultyAndPerformanceTests
         }
     }
 
-    [Fact]
-    public void ResetDifficultyRestoresTheDefaultFlagsAndKeepsViewDistanceAndTerrainGrid()
+    [Theory]
+    [InlineData("sv-SE")]
+    [InlineData("en-US")]
+    public void ResetDifficultyRestoresTheDefaultFlagsAndKeepsViewDistanceAndTerrainGrid(string culture)
     {
-        using (var ui = new Driver())
+        using (var ui = new Driver(culture))
         {
+            Assert.StartsWith("Welcome", ui.Boxes.Single());
             ui.Get<NumericUpDown>("viewDistanceNM").Value = 3000;
             ui.Get<NumericUpDown>("terrainGridNM").Value = 12.5m;
             ui.List("regularBox").SetItemChecked(8, true);
@@ -68,6 +72,14 @@ public class DifficultyAndPerformanceTests
             Assert.Equal("Value added to config:  2097152 bits", tips.GetToolTip(ui.Get<TextBox>("MaxBandwidthTB")));
             ui.Set("MaxCustomFileSizeTB", "100");
             Assert.Equal("Value added to config:  819200 bits", tips.GetToolTip(ui.Get<TextBox>("MaxCustomFileSizeTB")));
+            // An emptied box keeps its last tip, and a save says that the value is no number.
+            foreach (string box in new[] { "MinBandwidthTB", "MaxBandwidthTB", "MaxCustomFileSizeTB" })
+                ui.Set(box, "");
+            Assert.Equal("Value added to config:  2097152 bits", tips.GetToolTip(ui.Get<TextBox>("MaxBandwidthTB")));
+            Assert.Equal(2, ui.Click("SaveSettings", DialogResult.Yes).Count);
+            ui.Set("MinBandwidthTB", "512");
+            ui.Set("MaxBandwidthTB", "2");
+            ui.Set("MaxCustomFileSizeTB", "100");
 
             foreach (var key in new[] { new { Box = "MaxMsgSendTB", Key = 'a', Refused = true }, new { Box = "MaxMsgSendTB", Key = '5', Refused = false },
                                         new { Box = "MinErrorToSendTB", Key = '.', Refused = false }, new { Box = "MinErrorToSendTB", Key = 'x', Refused = true } })

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -27,9 +28,12 @@ sealed class Driver : IDisposable
     readonly HashSet<Form> answered = new HashSet<Form>();
     readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
     readonly string startFolder = Environment.CurrentDirectory;
+    readonly CultureInfo startCulture = Thread.CurrentThread.CurrentCulture;
 
-    public Driver()
+    /// <summary>Opens the window, under the given culture if one is named.</summary>
+    public Driver(string culture = null)
     {
+        if (culture != null) Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
         string stubs = Bin;
         while (!Directory.Exists(Path.Combine(stubs, "stubs", "game"))) stubs = Path.GetDirectoryName(stubs);
         Copy(Path.Combine(stubs, "stubs", "game"), Game);
@@ -155,6 +159,7 @@ sealed class Driver : IDisposable
             try { Process.GetProcessById(started.Key).Kill(); } catch (ArgumentException) { }
         }
         Environment.CurrentDirectory = startFolder;
+        Thread.CurrentThread.CurrentCulture = startCulture;
         Thread.Sleep(200);
         Directory.Delete(Game, true);
     }

@@ -92,7 +92,8 @@ public class LaunchAndLogTests
     [Fact]
     public void DeleteRptAndDeleteOrRotateNetlogAskFirst()
     {
-        using (var ui = new Driver())
+        // A short date with slashes still gives a file name in the game folder.
+        using (var ui = new Driver("en-US"))
         {
             ui.Set("fileTB", Path.Combine(ui.Game, "arma2oaserver.exe"));
             string rpt = ui.PathOf("arma2oaserver.RPT");

@@ -73,7 +73,10 @@ public class ListTests
             Assert.Equal("", ui.Text("modsTB"));
             Assert.DoesNotContain("-mod=", ui.Click("previewBTN").Single());
             Assert.Equal("You must locate a Server File first", ui.Click("launchBT", DialogResult.OK, DialogResult.Cancel)[0]);
+            // A tick by key or on the selected row changes no selection.
             ui.List("modsBox").SetItemChecked(0, true);
+            Assert.Equal("@extra_maps", ui.Text("modsTB"));
+            Assert.Equal("1", ui.Text("selectedModsAmountTB"));
             ui.Click("invertModBTN");
             Assert.Equal("@extra_units;@new_mod;Expansion\\beta;Expansion\\beta\\Expansion", ui.Text("modsTB"));
             Assert.Equal("4", ui.Text("selectedModsAmountTB"));

@@ -91,6 +91,14 @@ public class StartTests
             Assert.Equal("Second", ui.Text("hostnameTB"));
             Assert.Equal(32, ui.Get<NumericUpDown>("maxPlayersNM").Value);
             Assert.Equal(new[] { "One", "Two" }, ui.Get<TextBox>("motdTB").Lines);
+
+            string[] lines = ui.Settings("second");
+            lines[12] = "ten";
+            File.WriteAllLines(ui.PathOf("second.TA2DST", "second"), lines);
+            profiles.SelectedItem = "default";
+            ui.Boxes.Clear();
+            profiles.SelectedItem = "second";
+            Assert.Contains("Settings file is corrupted.", ui.Boxes.Single());
         }
     }
 
