@@ -25,14 +25,18 @@ namespace WindowsFormsApplication1
         private void modsBox_ItemCheck(object sender, ItemCheckEventArgs e)
         {
             modsTB.Text = "";
+            int count = 0;
             for (int i = 0; i < modsBox.Items.Count; i++)
                 if (i == e.Index ? e.NewValue == CheckState.Checked : modsBox.GetItemChecked(i))
+                {
                     modsTB.Text = modsTB.Text + modsBox.Items[i].ToString().Trim() + ";";
+                    count++;
+                }
             if (modsTB.Text.Trim() != "")
                 modsTB.Text = modsTB.Text.Remove(modsTB.Text.Length - 1);
             modCountBoxes();
-            // The selected count, too, takes the changed item's new state from e.
-            selectedModsAmountTB.Text = (modsBox.CheckedItems.Count - (e.CurrentValue == CheckState.Checked ? 1 : 0) + (e.NewValue == CheckState.Checked ? 1 : 0)).ToString();
+            // The selected count, too, is the one after the change.
+            selectedModsAmountTB.Text = count.ToString();
         }
 
         private void selectAllModBTN_Click(object sender, EventArgs e)
