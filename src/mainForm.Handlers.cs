@@ -351,7 +351,7 @@ public partial class mainForm : Form
 
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void resetProfile_Click(object sender, EventArgs e)
         {
             switch (MessageBox.Show("Reset Difficulty Settings to Default\nAre you sure?", "TA2DST",
                                     MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2))
@@ -554,12 +554,12 @@ public partial class mainForm : Form
             performanceInfoTB.Text = "Terrain Grid\n\nSet default terrain resolution. This also sets the drawing distance of grass. Lower value will render grass at greater distance. Set to 50 to turn grass off completely.\n\nDefault Multiplayer value is 25. This value you choose here may be overidden by scripting in the mission.";
         }
 
-        private void tabPage5_Click(object sender, EventArgs e)
+        private void tabControl1_Click(object sender, EventArgs e)
         {
             performanceInfoTB.Text = "Here you can may tune the servers performance and connectivity. Click a setting to get more detailed information.\n\nThe greatest level of optimization can be achieved by setting the Maximum Messages Send and Minimum Bandwidth parameters.If you see the server is not using bandwidth that it could use, you can try increasing these values\n\nThe admin can use the command #monitor to see server resource usage.\n\nThe server never runs at more than 50 fps. When running slower, it always uses all available CPU processing power to maintain the smoothest possible gameplay.\n\nWhen running at less than 15 fps, the mission currently played is probably too complex for given server.";
         }
 
-        private void numericUpDown2_Click(object sender, EventArgs e)
+        private void viewDistanceNM_Click(object sender, EventArgs e)
         {
             performanceInfoTB.Text = "View Distance.\n\nSets the server default view distance. Minimum is 500 meters, maximum is 10,000 meters.\n\nRender distance is 3/4 of view distance - for 2000 metres, objects will be render up to 1500 metres. \n\nView distance also defines the maximum distance between a unit and any other unit they can know about. Higher view distance will involve more AI simulation cycles for every unit, which might cause lower performance.\n\nThis setting may be overridden by mission scripting.";
         }
@@ -647,7 +647,7 @@ public partial class mainForm : Form
 
         }
 
-        private void button1_Click_5(object sender, EventArgs e)
+        private void logRotateBTN_Click(object sender, EventArgs e)
         {
             // The rotated name is built from the short date and short time. ':' is replaced with
             // '.' because Windows file names cannot contain a colon, so a time of 14:05 becomes
@@ -819,7 +819,7 @@ public partial class mainForm : Form
         {
         }
 
-        private void button1_Click_6(object sender, EventArgs e)
+        private void button1_Click(object sender, EventArgs e)
         {
             MessageBox.Show("Rowan's ArmA 2 Dedicated Server Tool v1.3\nContact:  rowan.hale@example.com\n\nReleased 2011-02-09\nCopyright © 2011 Rowan Hale", 
             "ABOUT TA2DST", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -960,7 +960,7 @@ public partial class mainForm : Form
             args();
         }
 
-        private void button3_Click_1(object sender, EventArgs e)
+        private void button3_Click(object sender, EventArgs e)
         {
             DialogResult folderResult = folderDialog.ShowDialog();
             string modsPath = folderDialog.SelectedPath;

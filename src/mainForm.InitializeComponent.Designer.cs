@@ -276,7 +276,7 @@ namespace WindowsFormsApplication1
             // 
             this.openFD.Filter = "ArmA2 Server File|*server.exe|Any File|*.*";
             this.openFD.Title = "Select Arma2 Dedicated Server File";
-            this.openFD.FileOk += new System.ComponentModel.CancelEventHandler(this.openFileDialog1_FileOk_1);
+            this.openFD.FileOk += new System.ComponentModel.CancelEventHandler(this.openFD_FileOk);
             // 
             // fileTB
             // 
@@ -286,7 +286,7 @@ namespace WindowsFormsApplication1
             this.fileTB.Size = new System.Drawing.Size(406, 20);
             this.fileTB.TabIndex = 901;
             this.toolTip1.SetToolTip(this.fileTB, "ArmA2 or Arrowhead server executable.");
-            this.fileTB.TextChanged += new System.EventHandler(this.textBox1_TextChanged_1);
+            this.fileTB.TextChanged += new System.EventHandler(this.fileTB_TextChanged);
             // 
             // SaveSettings
             // 
@@ -308,7 +308,7 @@ namespace WindowsFormsApplication1
             this.portLBL.TabIndex = 7;
             this.portLBL.Text = "Port";
             this.toolTip1.SetToolTip(this.portLBL, "Port number for server.\r\nDefault port is 2302.");
-            this.portLBL.Click += new System.EventHandler(this.label2_Click);
+            this.portLBL.Click += new System.EventHandler(this.portLBL_Click);
             // 
             // resetSettings
             // 
@@ -319,7 +319,7 @@ namespace WindowsFormsApplication1
             this.resetSettings.Text = "Reset";
             this.toolTip1.SetToolTip(this.resetSettings, "Reset all server and launcher settings to deafult values.\r\n");
             this.resetSettings.UseVisualStyleBackColor = true;
-            this.resetSettings.Click += new System.EventHandler(this.button1_Click_1);
+            this.resetSettings.Click += new System.EventHandler(this.resetSettings_Click);
             // 
             // settingsLBL
             // 
@@ -525,7 +525,7 @@ namespace WindowsFormsApplication1
             this.button1.TabIndex = 909;
             this.button1.Text = "?";
             this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click_6);
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
             // closeOnLauchCHK
             // 
@@ -615,7 +615,7 @@ namespace WindowsFormsApplication1
             this.tabControl1.SelectedIndex = 0;
             this.tabControl1.Size = new System.Drawing.Size(569, 337);
             this.tabControl1.TabIndex = 26;
-            this.tabControl1.Click += new System.EventHandler(this.tabPage5_Click);
+            this.tabControl1.Click += new System.EventHandler(this.tabControl1_Click);
             // 
             // tabPage1
             // 
@@ -814,7 +814,7 @@ namespace WindowsFormsApplication1
             this.logRotateBTN.Text = "Rotate";
             this.toolTip1.SetToolTip(this.logRotateBTN, resources.GetString("logRotateBTN.ToolTip"));
             this.logRotateBTN.UseVisualStyleBackColor = true;
-            this.logRotateBTN.Click += new System.EventHandler(this.button1_Click_5);
+            this.logRotateBTN.Click += new System.EventHandler(this.logRotateBTN_Click);
             // 
             // deleteNetlogBTN
             // 
@@ -1517,7 +1517,7 @@ namespace WindowsFormsApplication1
             this.button3.Text = "Add Folder";
             this.toolTip1.SetToolTip(this.button3, "Manually add mod folders to the list.\r\nAdded folder will contain complete path.");
             this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.button3_Click_1);
+            this.button3.Click += new System.EventHandler(this.button3_Click);
             // 
             // selectedModsAmountTB
             // 
@@ -1637,7 +1637,7 @@ namespace WindowsFormsApplication1
             this.resetProfile.Text = "Reset";
             this.toolTip1.SetToolTip(this.resetProfile, "Reset all Difficulty Settings to default values.");
             this.resetProfile.UseVisualStyleBackColor = true;
-            this.resetProfile.Click += new System.EventHandler(this.button3_Click);
+            this.resetProfile.Click += new System.EventHandler(this.resetProfile_Click);
             // 
             // expertBox
             // 
@@ -2233,7 +2233,7 @@ namespace WindowsFormsApplication1
             0,
             0,
             0});
-            this.viewDistanceNM.Click += new System.EventHandler(this.numericUpDown2_Click);
+            this.viewDistanceNM.Click += new System.EventHandler(this.viewDistanceNM_Click);
             // 
             // groupBox10
             // 
@@ -2255,7 +2255,7 @@ namespace WindowsFormsApplication1
             this.performanceInfoTB.Size = new System.Drawing.Size(251, 163);
             this.performanceInfoTB.TabIndex = 15;
             this.performanceInfoTB.Text = resources.GetString("performanceInfoTB.Text");
-            this.performanceInfoTB.TextChanged += new System.EventHandler(this.richTextBox1_TextChanged);
+            this.performanceInfoTB.TextChanged += new System.EventHandler(this.performanceInfoTB_TextChanged);
             // 
             // groupBox7
             // 
@@ -2722,7 +2722,7 @@ namespace WindowsFormsApplication1
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
             this.Text = "TA2DST v1.3 -  Selveria\'s Arma 2 Dedicated Server Tool";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.mainForm_FormClosing);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.mainForm_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             this.groupBox11.ResumeLayout(false);

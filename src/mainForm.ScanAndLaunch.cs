@@ -404,7 +404,7 @@ namespace WindowsFormsApplication1
 
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void mainForm_Load(object sender, EventArgs e)
         {
             // Mission filter Dropdown
             missionFilterCB.SelectedIndex = 0;
@@ -597,12 +597,12 @@ namespace WindowsFormsApplication1
 
         }
 
-        private void openFileDialog1_FileOk_1(object sender, CancelEventArgs e)
+        private void openFD_FileOk(object sender, CancelEventArgs e)
         {
 
         }
 
-        private void textBox1_TextChanged_1(object sender, EventArgs e)
+        private void fileTB_TextChanged(object sender, EventArgs e)
         {
           
             
@@ -689,7 +689,7 @@ namespace WindowsFormsApplication1
             }
         }
 
-        private void label2_Click(object sender, EventArgs e)
+        private void portLBL_Click(object sender, EventArgs e)
         {
 
         }
@@ -699,7 +699,7 @@ namespace WindowsFormsApplication1
 
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void resetSettings_Click(object sender, EventArgs e)
         {
             string profile = profileCB.SelectedItem.ToString();
             switch (MessageBox.Show("This will reset all values to Default Settings for profile '" + profile + "'." + "\nThe operation can not be reverted." + "\nAre You Sure?", "TA2DST", MessageBoxButtons.YesNo, MessageBoxIcon.Warning,MessageBoxDefaultButton.Button2))
@@ -837,7 +837,7 @@ namespace WindowsFormsApplication1
 
         }
 
-        private void richTextBox1_TextChanged(object sender, EventArgs e)
+        private void performanceInfoTB_TextChanged(object sender, EventArgs e)
         {
 
         }
