@@ -178,9 +178,6 @@ namespace WindowsFormsApplication1
 			
 			// Write the settings to a new file.
 			try {
-				var ip = fileTB.Text;
-				var port = portTB.Text;
-
 				// The whole file is rewritten on each save, so nothing from an earlier file is
 				// kept. The using closes the writer however the write ends.
 				using StreamWriter configWriter = File.CreateText(runPath + @"\TA2DST\" + currentProfile + @"\TA2DST_config.cfg");

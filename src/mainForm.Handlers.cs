@@ -923,7 +923,7 @@ public partial class mainForm : Form
                                 // the lists. FindString returns the first item that starts with
                                 // "default", ignoring case.
                                 profileCB.SelectedIndex = profileCB.FindString("default");
-                                profileCB.Items.Remove((object)currentProfile);
+                                profileCB.Items.Remove(currentProfile);
 
                             }
                             break;

@@ -44,9 +44,7 @@ namespace WindowsFormsApplication1
             for (int c = 0; c < modsBox.Items.Count;c++ )
                 modsBox.SetItemChecked(c, true);
             // Read after the loop so the count reflects the final state.
-            int count = modsBox.CheckedItems.Count;
-            string countputs = count.ToString();
-            selectedModsAmountTB.Text = countputs;
+            selectedModsAmountTB.Text = modsBox.CheckedItems.Count.ToString();
             modsUpdate();
         }
 
@@ -54,9 +52,7 @@ namespace WindowsFormsApplication1
         {
             for (int c = 0; c < modsBox.Items.Count; c++)
                 modsBox.SetItemChecked(c, false);
-            int count = modsBox.CheckedItems.Count;
-            string countputs = count.ToString();
-            selectedModsAmountTB.Text = countputs;
+            selectedModsAmountTB.Text = modsBox.CheckedItems.Count.ToString();
             modsUpdate();
         }
 
@@ -69,9 +65,7 @@ namespace WindowsFormsApplication1
                 else
                     modsBox.SetItemChecked(c, true);
             }
-            int count = modsBox.CheckedItems.Count;
-            string countputs = count.ToString();
-            selectedModsAmountTB.Text = countputs;
+            selectedModsAmountTB.Text = modsBox.CheckedItems.Count.ToString();
             modsUpdate();
         }
 

@@ -136,13 +136,9 @@ namespace WindowsFormsApplication1
 
             // Items are added unchecked after the list was cleared, so after a rescan the selected
             // count is always 0.
-            int allMissionsAmount = missionsBox.Items.Count;
-            string alls = allMissionsAmount.ToString();
-            allMissAmountTB.Text = alls;
+            allMissAmountTB.Text = missionsBox.Items.Count.ToString();
 
-            int selMiss = missionsBox.CheckedItems.Count;
-            string selmis = selMiss.ToString();
-            selectedMissAmountTB.Text = selmis;
+            selectedMissAmountTB.Text = missionsBox.CheckedItems.Count.ToString();
         }
 
         /// <summary>
@@ -322,13 +318,9 @@ namespace WindowsFormsApplication1
         // Count Mods boxes
         public void modCountBoxes()
         {
-            int allMods = modsBox.Items.Count;
-            string modsall = allMods.ToString();
-            allModsAmountTB.Text = modsall;
+            allModsAmountTB.Text = modsBox.Items.Count.ToString();
 
-            int selMods = modsBox.CheckedItems.Count;
-            string modssel = selMods.ToString();
-            selectedModsAmountTB.Text = modssel;
+            selectedModsAmountTB.Text = modsBox.CheckedItems.Count.ToString();
         }
 
         /// <summary>
@@ -339,8 +331,6 @@ namespace WindowsFormsApplication1
             string profile = profileCB.SelectedItem.ToString();
             string configHolder = runPath + "\\TA2DST\\" + profile + "\\TA2DST_config.cfg";
             string basicconfigHolder = runPath + "\\TA2DST\\" + profile + "\\TA2DST_basic.cfg";
-            string pidHolder=pidTB.Text;
-            string fileHolder = fileTB.Text;
             // Preview only. Parts are joined by blank lines for the message box, while
             // launchBT_Click builds the same arguments joined by spaces. Keep both in step when
             // adding an option.
@@ -480,13 +470,9 @@ namespace WindowsFormsApplication1
 
 
             // Mission Count
-            int allMissionsAmount = missionsBox.Items.Count;
-            string alls = allMissionsAmount.ToString();
-            allMissAmountTB.Text = alls;
+            allMissAmountTB.Text = missionsBox.Items.Count.ToString();
 
-            int selMiss = missionsBox.CheckedItems.Count;
-            string selmis = selMiss.ToString();
-            selectedMissAmountTB.Text = selmis;
+            selectedMissAmountTB.Text = missionsBox.CheckedItems.Count.ToString();
 
             modsUpdate();
             modCountBoxes();
@@ -506,7 +492,6 @@ namespace WindowsFormsApplication1
 
             string configHolder = runPath + "\\TA2DST\\" + profile + "\\TA2DST_config.cfg";
             string basicconfigHolder = runPath + "\\TA2DST\\" + profile + "\\TA2DST_basic.cfg";
-            string pidHolder = pidTB.Text;
             string fileHolder = fileTB.Text;
             // Path values are wrapped in quotes so a space in runPath or the profile name stays
             // within one argument. Port and pid are passed unquoted.
@@ -546,8 +531,7 @@ namespace WindowsFormsApplication1
             {
                 MessageBox.Show("You must locate a Server File first", "TA2DST", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 openFD.ShowDialog();
-                string filesel = openFD.FileName;
-                fileTB.Text = filesel;
+                fileTB.Text = openFD.FileName;
             }
             else
             {
@@ -583,8 +567,7 @@ namespace WindowsFormsApplication1
         private void button2_Click(object sender, EventArgs e)
         {
             openFD.ShowDialog();
-            string filesel = openFD.FileName;
-            fileTB.Text = filesel;
+            fileTB.Text = openFD.FileName;
         }
 
         private void label1_Click(object sender, EventArgs e)
@@ -712,9 +695,7 @@ namespace WindowsFormsApplication1
                     argsTB.Text = "";
 
                     //Mission Count
-                    int selMiss = missionsBox.CheckedItems.Count;
-                    string selmis = selMiss.ToString();
-                    selectedMissAmountTB.Text = selmis;
+                    selectedMissAmountTB.Text = missionsBox.CheckedItems.Count.ToString();
 
                     // The rescan rebuilds both lists with every entry unchecked, after the manual
                     // unchecking above.
@@ -741,9 +722,7 @@ namespace WindowsFormsApplication1
             }
 
             //Mission Count
-            int selMiss = missionsBox.CheckedItems.Count;
-            string selmis = selMiss.ToString();
-            selectedMissAmountTB.Text = selmis;
+            selectedMissAmountTB.Text = missionsBox.CheckedItems.Count.ToString();
         }
 
         private void selectNoneBTN_Click(object sender, EventArgs e)
@@ -754,9 +733,7 @@ namespace WindowsFormsApplication1
             }
 
             //Mission Count
-            int selMiss = missionsBox.CheckedItems.Count;
-            string selmis = selMiss.ToString();
-            selectedMissAmountTB.Text = selmis;
+            selectedMissAmountTB.Text = missionsBox.CheckedItems.Count.ToString();
         }
 
         private void selectAllMissBTN_Click(object sender, EventArgs e)
@@ -767,9 +744,7 @@ namespace WindowsFormsApplication1
             }
 
             //Mission Count
-            int selMiss = missionsBox.CheckedItems.Count;
-            string selmis = selMiss.ToString();
-            selectedMissAmountTB.Text = selmis;
+            selectedMissAmountTB.Text = missionsBox.CheckedItems.Count.ToString();
         }
 
         private void Update_Click(object sender, EventArgs e)
@@ -799,9 +774,7 @@ namespace WindowsFormsApplication1
 
         private void missionsBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int selMiss = missionsBox.CheckedItems.Count;
-            string selmis = selMiss.ToString();
-            selectedMissAmountTB.Text = selmis;
+            selectedMissAmountTB.Text = missionsBox.CheckedItems.Count.ToString();
         }
 
         private void missionsBox_ItemCheck(object sender, ItemCheckEventArgs e)

@@ -700,9 +700,7 @@ namespace WindowsFormsApplication1
                         }
                         // Keeps the selected-missions counter in step with the now empty
                         // selection.
-                        int count = missionsBox.CheckedItems.Count;
-                        string mc = count.ToString();
-                        selectedMissAmountTB.Text = mc;
+                        selectedMissAmountTB.Text = missionsBox.CheckedItems.Count.ToString();
 
                         // Writes the defaults and reads them back into the form. If that read
                         // fails again, this prompt appears again.
