@@ -31,12 +31,11 @@ namespace WindowsFormsApplication1
             // this layout 32 entries further on: regular from 38, veteran from 70, expert from
             // 102. The file must keep this order and have at least 129 lines.
             for (int i = 0; i < 22; i++) {
-				    // The character right after the first '=' decides the flag. Subtracting 48
-				    // (the code of '0') gives 1 only for the digit '1', so "=1;" checks the item
-				    // and any other character unchecks it. A line with no '=' tests its first
-				    // character instead. A line ending in '=' throws IndexOutOfRangeException,
+				    // The character right after the first '=' decides the flag. Subtracting '0'
+				    // gives 1 only for the digit '1', so "=1;" checks the item and any other
+				    // character unchecks it. A line with no '=' tests its first character instead. A line ending in '=' throws IndexOutOfRangeException,
 				    // which the IOException handler does not catch.
-				    if (allSettingsSplit[6 + i][allSettingsSplit[6 + i].IndexOf("=") + 1] - 48 == 1) {
+				    if (allSettingsSplit[6 + i][allSettingsSplit[6 + i].IndexOf("=") + 1] - '0' == 1) {
 					    recruitBox.SetItemChecked(i, true);
 				    } else {
 					    recruitBox.SetItemChecked(i, false);
@@ -52,7 +51,7 @@ namespace WindowsFormsApplication1
 				precisionEnemyRecruit.Value = Convert.ToDecimal(allSettingsSplit[32].Replace("precisionEnemy=", "").Replace(";","").Replace("\"", "").Trim(), CultureInfo.InvariantCulture);
 
             for (int i = 0; i < 22; i++) {
-				    if (allSettingsSplit[38 + i][allSettingsSplit[38 + i].IndexOf("=") + 1] - 48 == 1) {
+				    if (allSettingsSplit[38 + i][allSettingsSplit[38 + i].IndexOf("=") + 1] - '0' == 1) {
 					    regularBox.SetItemChecked(i, true);
 				    } else {
 					    regularBox.SetItemChecked(i, false);
@@ -65,7 +64,7 @@ namespace WindowsFormsApplication1
 				precisionEnemyRegular.Value = Convert.ToDecimal(allSettingsSplit[64].Replace("precisionEnemy=", "").Replace(";","").Replace("\"", "").Trim(), CultureInfo.InvariantCulture);
 
             for (int i = 0; i < 22; i++) {
-				    if (allSettingsSplit[70 + i][allSettingsSplit[70 + i].IndexOf("=") + 1] - 48 == 1) {
+				    if (allSettingsSplit[70 + i][allSettingsSplit[70 + i].IndexOf("=") + 1] - '0' == 1) {
 					    veteranBox.SetItemChecked(i, true);
 				    } else {
 					    veteranBox.SetItemChecked(i, false);
@@ -78,7 +77,7 @@ namespace WindowsFormsApplication1
 				precisionEnemyVeteran.Value = Convert.ToDecimal(allSettingsSplit[96].Replace("precisionEnemy=", "").Replace(";","").Replace("\"", "").Trim(), CultureInfo.InvariantCulture);
 
             for (int i = 0; i < 22; i++) {
-				    if (allSettingsSplit[102 + i][allSettingsSplit[102 + i].IndexOf("=") + 1] - 48 == 1) {
+				    if (allSettingsSplit[102 + i][allSettingsSplit[102 + i].IndexOf("=") + 1] - '0' == 1) {
 					    expertBox.SetItemChecked(i, true);
 				    } else {
 					    expertBox.SetItemChecked(i, false);
