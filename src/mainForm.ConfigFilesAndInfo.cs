@@ -258,13 +258,13 @@ namespace WindowsFormsApplication1
 				// Every mission gets this one difficulty, so difficultyCB must have a selection.
 				var selectedDifficulty = difficultyCB.SelectedItem.ToString();
 				string missionStr = "";
-				int w = 0;
+				int missionNumber = 0;
 				// Missions are numbered from 1 in the order they appear among the checked items.
 				// The ".pbo" suffix is cut from the item text, so "x.pbo" gives template="x". With
 				// nothing checked, the Missions block is written empty.
 				foreach (object item in missionsBox.CheckedItems) {
-					w++;
-					missionStr = missionStr + "    class Mission" + w.ToString() + "\r\n    {\r\n    template = \"" + item.ToString().Replace(".pbo", "").Trim() + "\";\r\n    difficulty=\"" + selectedDifficulty + "\";\r\n    };\r\n\r\n";
+					missionNumber++;
+					missionStr = missionStr + "    class Mission" + missionNumber.ToString() + "\r\n    {\r\n    template = \"" + item.ToString().Replace(".pbo", "").Trim() + "\";\r\n    difficulty=\"" + selectedDifficulty + "\";\r\n    };\r\n\r\n";
 				}
 
 				// The Missions class comes after all scalar settings, matching the layout

@@ -44,10 +44,10 @@ public partial class mainForm : Form
             // falls through to the message below.
             if (fileTB.Text.Trim().EndsWith("arma2oaserver.exe"))
             {
-                string rtpFile = runPath + @"\TA2DST\" + currentProfile + @"\" + "arma2oaserver.RPT";
-                if (File.Exists(rtpFile))
+                string rptFile = runPath + @"\TA2DST\" + currentProfile + @"\" + "arma2oaserver.RPT";
+                if (File.Exists(rptFile))
                 {
-                    Process.Start("notepad.exe", "\"" + rtpFile + "\"");
+                    Process.Start("notepad.exe", "\"" + rptFile + "\"");
                 }
                 else
                 {
@@ -58,10 +58,10 @@ public partial class mainForm : Form
             {
                 if (fileTB.Text.Trim().EndsWith("arma2server.exe"))
                 {
-                    string rtpFile1 = runPath + @"\TA2DST\" + currentProfile + @"\" + "arma2server.RPT";
-                    if (File.Exists(rtpFile1))
+                    string rptFile = runPath + @"\TA2DST\" + currentProfile + @"\" + "arma2server.RPT";
+                    if (File.Exists(rptFile))
                     {
-                        Process.Start("notepad.exe", "\"" + rtpFile1 + "\"");
+                        Process.Start("notepad.exe", "\"" + rptFile + "\"");
                     }
                     else
                     {
@@ -94,19 +94,19 @@ public partial class mainForm : Form
             {
                 if (fileTB.Text.Trim().EndsWith("arma2oaserver.exe"))
                 {
-                    string rtpFile = runPath + @"\TA2DST\" + currentProfile + @"\" + "arma2oaserver.RPT";
-                    if (File.Exists(rtpFile))
+                    string rptFile = runPath + @"\TA2DST\" + currentProfile + @"\" + "arma2oaserver.RPT";
+                    if (File.Exists(rptFile))
                     {
                         // Button2 (No) is the default button, so pressing Enter does not delete
                         // the file.
-                        switch (MessageBox.Show("Delete server RTP file: \n" + rtpFile + "\n\nAre you sure?",
+                        switch (MessageBox.Show("Delete server RTP file: \n" + rptFile + "\n\nAre you sure?",
                                                 "TA2DST Delete File", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation,
                                                 MessageBoxDefaultButton.Button2))
                         {
                             case DialogResult.Yes:
                                 // File.Delete can raise IOException, for example when the server
                                 // still has the file open. The outer catch shows that message.
-                                File.Delete(rtpFile);
+                                File.Delete(rptFile);
                                 break;
                             case DialogResult.No:
                                 break;
@@ -121,15 +121,15 @@ public partial class mainForm : Form
                 {
                     if (fileTB.Text.Trim().EndsWith("arma2server.exe"))
                     {
-                        string rtpFile1 = runPath + @"\TA2DST\" + currentProfile + @"\" + "arma2server.RPT";
-                        if (File.Exists(rtpFile1))
+                        string rptFile = runPath + @"\TA2DST\" + currentProfile + @"\" + "arma2server.RPT";
+                        if (File.Exists(rptFile))
                         {
-                            switch (MessageBox.Show("Delete server RTP file: \n" + rtpFile1 + "\n\nAre you sure?",
+                            switch (MessageBox.Show("Delete server RTP file: \n" + rptFile + "\n\nAre you sure?",
                                                     "TA2DST Delete File", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation,
                                                     MessageBoxDefaultButton.Button2))
                             {
                                 case DialogResult.Yes:
-                                    File.Delete(rtpFile1);
+                                    File.Delete(rptFile);
                                     break;
                                 case DialogResult.No:
                                     break;

@@ -85,8 +85,8 @@ namespace WindowsFormsApplication1
         private void monitorRTP_Click(object sender, EventArgs e)
         {
             // Each click opens another independent, non-modal window; Show returns at once.
-            TA2DST rtp = new TA2DST();
-            rtp.Show();
+            TA2DST monitor = new TA2DST();
+            monitor.Show();
         }
 
         private void votingCHK_CheckedChanged(object sender, EventArgs e)
@@ -99,20 +99,20 @@ namespace WindowsFormsApplication1
             if (modsBox.SelectedIndex > 0)
             {
                 var selText = modsBox.SelectedItem;
-                var belText = modsBox.Items[modsBox.SelectedIndex - 1];
+                var otherText = modsBox.Items[modsBox.SelectedIndex - 1];
                 // Both check states and both items are read before any write, because each
                 // SetItemChecked and item assignment overwrites one of the two slots being
                 // swapped.
-                bool chackMe = modsBox.GetItemChecked(modsBox.SelectedIndex);
-                bool chackBel = modsBox.GetItemChecked(modsBox.SelectedIndex - 1);
+                bool checkMe = modsBox.GetItemChecked(modsBox.SelectedIndex);
+                bool checkOther = modsBox.GetItemChecked(modsBox.SelectedIndex - 1);
                 // The items are swapped first, with sorting off so they stay where they are put,
                 // and then both check states are set by hand: Windows keeps a state with its
                 // index, Mono with its item.
                 modsBox.Sorted = false;
-                modsBox.Items[modsBox.SelectedIndex] = belText;
+                modsBox.Items[modsBox.SelectedIndex] = otherText;
                 modsBox.Items[modsBox.SelectedIndex - 1] = selText;
-                modsBox.SetItemChecked(modsBox.SelectedIndex, chackBel);
-                modsBox.SetItemChecked(modsBox.SelectedIndex - 1, chackMe);
+                modsBox.SetItemChecked(modsBox.SelectedIndex, checkOther);
+                modsBox.SetItemChecked(modsBox.SelectedIndex - 1, checkMe);
                 // Moves the selection with the item so repeated clicks keep moving the same entry.
                 modsBox.SelectedIndex = modsBox.SelectedIndex - 1;
             }
@@ -125,14 +125,14 @@ namespace WindowsFormsApplication1
             if (!(modsBox.SelectedIndex <= -1 || modsBox.SelectedIndex >= modsBox.Items.Count - 1))
             {
                 var selText = modsBox.SelectedItem;
-                var belText = modsBox.Items[modsBox.SelectedIndex + 1];
-                bool chackMe = modsBox.GetItemChecked(modsBox.SelectedIndex);
-                bool chackBel = modsBox.GetItemChecked(modsBox.SelectedIndex + 1);
+                var otherText = modsBox.Items[modsBox.SelectedIndex + 1];
+                bool checkMe = modsBox.GetItemChecked(modsBox.SelectedIndex);
+                bool checkOther = modsBox.GetItemChecked(modsBox.SelectedIndex + 1);
                 modsBox.Sorted = false;
-                modsBox.Items[modsBox.SelectedIndex] = belText;
+                modsBox.Items[modsBox.SelectedIndex] = otherText;
                 modsBox.Items[modsBox.SelectedIndex + 1] = selText;
-                modsBox.SetItemChecked(modsBox.SelectedIndex, chackBel);
-                modsBox.SetItemChecked(modsBox.SelectedIndex + 1, chackMe);
+                modsBox.SetItemChecked(modsBox.SelectedIndex, checkOther);
+                modsBox.SetItemChecked(modsBox.SelectedIndex + 1, checkMe);
                 modsBox.SelectedIndex = modsBox.SelectedIndex + 1;
             }
         }
@@ -165,14 +165,14 @@ namespace WindowsFormsApplication1
             if (missionsBox.SelectedIndex > 0)
             {
                 var selText = missionsBox.SelectedItem;
-                var belText = missionsBox.Items[missionsBox.SelectedIndex - 1];
-                bool chackMe = missionsBox.GetItemChecked(missionsBox.SelectedIndex);
-                bool chackBel = missionsBox.GetItemChecked(missionsBox.SelectedIndex - 1);
+                var otherText = missionsBox.Items[missionsBox.SelectedIndex - 1];
+                bool checkMe = missionsBox.GetItemChecked(missionsBox.SelectedIndex);
+                bool checkOther = missionsBox.GetItemChecked(missionsBox.SelectedIndex - 1);
                 missionsBox.Sorted = false;
-                missionsBox.Items[missionsBox.SelectedIndex] = belText;
+                missionsBox.Items[missionsBox.SelectedIndex] = otherText;
                 missionsBox.Items[missionsBox.SelectedIndex - 1] = selText;
-                missionsBox.SetItemChecked(missionsBox.SelectedIndex, chackBel);
-                missionsBox.SetItemChecked(missionsBox.SelectedIndex - 1, chackMe);
+                missionsBox.SetItemChecked(missionsBox.SelectedIndex, checkOther);
+                missionsBox.SetItemChecked(missionsBox.SelectedIndex - 1, checkMe);
                 missionsBox.SelectedIndex = missionsBox.SelectedIndex - 1;
             }
         }
@@ -182,14 +182,14 @@ namespace WindowsFormsApplication1
             if (!(missionsBox.SelectedIndex <= -1 || missionsBox.SelectedIndex >= missionsBox.Items.Count - 1))
             {
                 var selText = missionsBox.SelectedItem;
-                var belText = missionsBox.Items[missionsBox.SelectedIndex + 1];
-                bool chackMe = missionsBox.GetItemChecked(missionsBox.SelectedIndex);
-                bool chackBel = missionsBox.GetItemChecked(missionsBox.SelectedIndex + 1);
+                var otherText = missionsBox.Items[missionsBox.SelectedIndex + 1];
+                bool checkMe = missionsBox.GetItemChecked(missionsBox.SelectedIndex);
+                bool checkOther = missionsBox.GetItemChecked(missionsBox.SelectedIndex + 1);
                 missionsBox.Sorted = false;
-                missionsBox.Items[missionsBox.SelectedIndex] = belText;
+                missionsBox.Items[missionsBox.SelectedIndex] = otherText;
                 missionsBox.Items[missionsBox.SelectedIndex + 1] = selText;
-                missionsBox.SetItemChecked(missionsBox.SelectedIndex, chackBel);
-                missionsBox.SetItemChecked(missionsBox.SelectedIndex + 1, chackMe);
+                missionsBox.SetItemChecked(missionsBox.SelectedIndex, checkOther);
+                missionsBox.SetItemChecked(missionsBox.SelectedIndex + 1, checkMe);
                 missionsBox.SelectedIndex = missionsBox.SelectedIndex + 1;
             }
         }

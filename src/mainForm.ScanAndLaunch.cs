@@ -262,8 +262,7 @@ namespace WindowsFormsApplication1
                     // runPath + "\TA2DST\default" becomes "default".
                     profileCB.Items.Add(Path.GetFileName(proff));
                 }
-                int celui=profileCB.FindString("default");
-                profileCB.SelectedIndex = celui;
+                profileCB.SelectedIndex = profileCB.FindString("default");
                 
             }
             catch (IOException ex)
