@@ -511,11 +511,11 @@ namespace WindowsFormsApplication1
                     String missionLine;
                     missionLine = "";
 
-                    int position1;
-                    position1 = 0;
+                    int missionsStart;
+                    missionsStart = 0;
 
-                    int position2;
-                    position2 = 0;
+                    int missionsEnd;
+                    missionsEnd = 0;
 
                     // The list is emptied before reloading. With Sorted switched off above, the
                     // missions are inserted in file order.
@@ -526,26 +526,26 @@ namespace WindowsFormsApplication1
                     int k;
                     k = 0;
                     // Each scan restarts at index 0 and runs until its marker is found, so all
-                    // four markers must be present. position1 is the first line after
-                    // ":::MISSIONS:::" and position2 is the index of ":::CHECKED MISSIONS:::".
+                    // four markers must be present. missionsStart is the first line after
+                    // ":::MISSIONS:::" and missionsEnd is the index of ":::CHECKED MISSIONS:::".
                     // With the markers at 151 and 154, missions come from 152 and 153.
                     while (missionLine != ":::MISSIONS:::")
                     {
                         missionLine = fileLines[k];
-                        position1 = k + 1;
+                        missionsStart = k + 1;
                         k++;
                     }
                     k = 0;
                     while (missionLine != ":::CHECKED MISSIONS:::")
                     {
                         missionLine = fileLines[k];
-                        position2 = k;
+                        missionsEnd = k;
                         k++;
                     }
                     int j;
                     j = 0;
 
-                    for (int i = position1; i < position2; i++)
+                    for (int i = missionsStart; i < missionsEnd; i++)
                     {
 
 
@@ -567,29 +567,29 @@ namespace WindowsFormsApplication1
                     //CheckedMissions!
                     String checkedMissionLine;
                     checkedMissionLine = "";
-                    int position3;
-                    position3 = 0;
-                    int position4;
-                    position4 = 0;
+                    int checkedMissionsStart;
+                    checkedMissionsStart = 0;
+                    int checkedMissionsEnd;
+                    checkedMissionsEnd = 0;
                     k = 0;
                     while (checkedMissionLine != ":::CHECKED MISSIONS:::")
                     {
                         checkedMissionLine = fileLines[k];
-                        position3 = k;
+                        checkedMissionsStart = k;
                         k++;
                     }
                     k = 0;
                     while (checkedMissionLine != ":::MODS:::")
                     {
                         checkedMissionLine = fileLines[k];
-                        position4 = k;
+                        checkedMissionsEnd = k;
                         k++;
                     }
                     int index;
                     index = -1;
                     string currentMission2;
                     currentMission2 = "";
-                    for (int i = position3; i < position4; i++)
+                    for (int i = checkedMissionsStart; i < checkedMissionsEnd; i++)
                     {
                         currentMission2 = fileLines[i];
                         // FindStringExact matches the item whose whole text is the saved text,
@@ -612,10 +612,10 @@ namespace WindowsFormsApplication1
                     modsBox.Sorted = false;
                     String modLine;
                     modLine = "";
-                    int position5;
-                    position5 = 0;
-                    int position6;
-                    position6 = 0;
+                    int modsStart;
+                    modsStart = 0;
+                    int modsEnd;
+                    modsEnd = 0;
                     while (modsBox.Items.Count > 0)
                     {
                         modsBox.Items.RemoveAt(0);
@@ -624,21 +624,21 @@ namespace WindowsFormsApplication1
                     while (modLine != ":::MODS:::")
                     {
                         modLine = fileLines[k];
-                        position5 = k + 1;
+                        modsStart = k + 1;
                         k++;
                     }
                         k = 0;
                         while (modLine != ":::CHECKED MODS:::")
                     {
                         modLine = fileLines[k];
-                        position6 = k;
+                        modsEnd = k;
                         k++;
                     }
                         
                     int modCount;
                     string mod;
                     modCount = 0;
-                    for (int i = position5; i < position6; i++)
+                    for (int i = modsStart; i < modsEnd; i++)
                     {
                         mod = fileLines[i];
                         // A relative mod path is resolved against runPath; an absolute one stays as
@@ -653,24 +653,24 @@ namespace WindowsFormsApplication1
                     //checked mods?
                     String checkedModLine;
                     checkedModLine = "";
-                    int position7;
-                    position7 = 0;
-                    int position8;
+                    int checkedModsStart;
+                    checkedModsStart = 0;
+                    int checkedModsEnd;
                     // The last element is the empty string after the final newline, so the
                     // checked-mod scan stops one short of it.
-                    position8 = countlines - 1;
+                    checkedModsEnd = countlines - 1;
                     k = 0;
                     while (checkedModLine != ":::CHECKED MODS:::")
                     {
                         checkedModLine = fileLines[k];
-                        position7 = k;
+                        checkedModsStart = k;
                         k++;
                     }
                     int index2;
                     index2 = -1;
                     string currentMod;
                     currentMod = "";
-                    for (int i = position7; i<position8; i++)
+                    for (int i = checkedModsStart; i<checkedModsEnd; i++)
                     {
                         currentMod = fileLines[i];
                         // A start index of -1 searches from the first item. Matching is by the
