@@ -10,14 +10,13 @@ public partial class mainForm : Form
     {
         private void rankingBTN_Click(object sender, EventArgs e)
         {
-            // The '@' before rankingTB is only an identifier prefix and does not change the path.
             // The trimmed text is used as given: a relative name resolves against the current
             // working directory.
-            if (File.Exists (@rankingTB.Text.Trim()))
+            if (File.Exists (rankingTB.Text.Trim()))
             {
                 try
                 {
-                    Process.Start("notepad.exe", @rankingTB.Text.Trim());
+                    Process.Start("notepad.exe", rankingTB.Text.Trim());
                 }
                 catch (IOException exc)
                 {
