@@ -33,8 +33,9 @@ namespace WindowsFormsApplication1
             for (int i = 0; i < 22; i++) {
 				    // The character right after the first '=' decides the flag. Subtracting '0'
 				    // gives 1 only for the digit '1', so "=1;" checks the item and any other
-				    // character unchecks it. A line with no '=' tests its first character instead. A line ending in '=' throws IndexOutOfRangeException,
-				    // which the IOException handler does not catch.
+				    // character unchecks it. A line with no '=' tests its first character instead. A
+				    // line ending in '=' throws IndexOutOfRangeException, which the IOException
+				    // handler does not catch.
 				    if (allSettingsSplit[6 + i][allSettingsSplit[6 + i].IndexOf("=") + 1] - '0' == 1) {
 					    recruitBox.SetItemChecked(i, true);
 				    } else {
